@@ -39,7 +39,7 @@ namespace BrireTo.Order.Model.Example
                     czkFkfs = new CzkFkfs
                     {
                         fkfsId = "7",
-                        czkList = new List<CzkInfo> { new CzkInfo { iCardId = 1, sCardCode = "C0001", dYfje = 50f } }
+                        czkList = new List<CzkInfo> { new CzkInfo { iCardId = 1, sCardCode = "C0001", dYfje = 50m } }
                     }
                 },
                 invoiceInfo = new InvoiceInfo

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Xml.Serialization;
 using BrireTo.SysParam;
 using Xunit;
@@ -21,7 +22,7 @@ namespace BrireTo.Order.Model.Tests
                 {
                     paymentMode = PaymentMode.OnlinePay,
                     yhfFkfsList = new List<YyqFkfs> { new YyqFkfs { haoMa = "Q1", fkje = 12.5m } },
-                    czkFkfs = new CzkFkfs { czkList = new List<CzkInfo> { new CzkInfo { sCardCode = "C1", dYfje = 3f } } }
+                    czkFkfs = new CzkFkfs { czkList = new List<CzkInfo> { new CzkInfo { sCardCode = "C1", dYfje = 3m } } }
                 },
                 invoiceInfo = new InvoiceInfo { invoiceType = InvoiceType.Company, invoiceTitle = "公司" },
                 productDiscountList = new List<ProductDiscount> { new ProductDiscount { zkType = EnumDiscountType.会员折扣 } }
@@ -40,6 +41,19 @@ namespace BrireTo.Order.Model.Tests
             Assert.Equal("C1", back.paymentInfo.czkFkfs.czkList[0].sCardCode);
             Assert.Equal(InvoiceType.Company, back.invoiceInfo.invoiceType);
             Assert.Equal(EnumDiscountType.会员折扣, back.productDiscountList[0].zkType);
+        }
+
+        [Fact]
+        public void CouponAndCardPaymentsKeepTheirCents()
+        {
+            var xml = "<PaymentInfo><czkFkfs><czkList>"
+                + string.Concat(Enumerable.Repeat("<CzkInfo><dYfje>0.10</dYfje></CzkInfo>", 10))
+                + "</czkList></czkFkfs><dzqFkfsList><DzQFkfs><fkje>1234567.89</fkje></DzQFkfs></dzqFkfsList></PaymentInfo>";
+
+            var payment = (PaymentInfo)new XmlSerializer(typeof(PaymentInfo)).Deserialize(new StringReader(xml));
+
+            Assert.Equal(1234567.89m, payment.dzqFkfsList[0].fkje);
+            Assert.Equal(1.00m, payment.czkFkfs.czkList.Aggregate(0m, (sum, card) => sum + card.dYfje));
         }
 
         [Fact]

@@ -149,7 +149,7 @@ namespace BrireTo.Order.Model
         /// <summary>
         /// 支付金额
         /// </summary>
-        public float fkje;
+        public decimal fkje;
 
         /// <summary>
         /// 自动生成优惠券(临时优惠券)
@@ -192,7 +192,7 @@ namespace BrireTo.Order.Model
         /// <summary>
         /// 支付金额
         /// </summary>
-        public float dYfje;
+        public decimal dYfje;
     }
 
     //超市积分支付
