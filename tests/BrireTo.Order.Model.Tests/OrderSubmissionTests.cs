@@ -53,7 +53,7 @@ namespace BrireTo.Order.Model.Tests
             var payment = (PaymentInfo)new XmlSerializer(typeof(PaymentInfo)).Deserialize(new StringReader(xml));
 
             Assert.Equal(1234567.89m, payment.dzqFkfsList[0].fkje);
-            Assert.Equal(1.00m, payment.czkFkfs.czkList.Aggregate(0m, (sum, card) => sum + card.dYfje));
+            Assert.Equal(1.00m, payment.czkFkfs.czkList.Sum(card => card.dYfje));
         }
 
         [Fact]
